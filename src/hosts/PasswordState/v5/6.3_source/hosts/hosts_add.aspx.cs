@@ -1,0 +1,53 @@
+using System;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using Telerik.Web.UI;
+
+public partial class hosts_hosts_add : System.Web.UI.Page
+{
+    protected HtmlForm form1;
+    protected RadMultiPage RadMultiPage1;
+    protected RadPageView HostDetailsPage;
+    protected RadPageView SoftwarePage;
+    protected Label Label1;
+    protected Label Label2;
+    protected Label Label3;
+    protected Label Label4;
+    protected Label Label5;
+    protected Label Label6;
+    protected Label Label7;
+    protected Label Label8;
+    protected Label Label9;
+    protected Label Label10;
+    protected Label Label11;
+    protected Label Label12;
+    protected Label Label13;
+    protected Label Label14;
+    protected Label Label15;
+    protected Label Label16;
+    protected Label Label17;
+    protected TextBox HostName;
+    protected TextBox Tag;
+    protected RadComboBox Sites;
+    protected RadComboBox HostTypes;
+    protected RadComboBox OperatingSystems;
+    protected TextBox InternalIP;
+    protected TextBox ExternalIP;
+    protected TextBox MACAddress;
+    protected RadioButtonList VirtualMachine;
+    protected RadioButtonList VirtualMachineType;
+    protected CheckBoxList DatabaseServerType;
+    protected TextBox SQLInstanceName;
+    protected TextBox DatabasePortNumber;
+    protected RadComboBox HeartbeatHour;
+    protected RadComboBox HeartbeatMinute;
+    protected RadioButtonList RemoteConnectionType;
+    protected TextBox RemoteConnectionPortNumber;
+    protected HtmlGenericControl TelnetAlert;
+    protected Image Image5;
+    protected TextBox RemoteConnectionParameters;
+    protected TextBox Software;
+    protected LinkButton SaveButton;
+    protected LinkButton SaveAddButton;
+    protected LinkButton CancelButton;
+}
