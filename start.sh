@@ -4,6 +4,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 site=src/hosts/PasswordState/v5/6.3_source
 dotnet build "$site/Passwordstate.csproj" -nologo -v quiet
+[ -f "$site/App_Data/Passwordstate.db" ] || sqlite3 "$site/App_Data/Passwordstate.db" < "$site/App_Data/Passwordstate.sql"
 mkdir -p .run
 fastcgi-mono-server4 /applications=/:"$PWD/$site" /socket=tcp:127.0.0.1:9100 &
 mono=$!

@@ -1,10 +1,14 @@
 using System.Net;
 using System.Text.RegularExpressions;
+using Microsoft.Data.Sqlite;
 using Xunit;
 
 public class AddHostPageTests
 {
     const string PageUrl = "http://127.0.0.1:8080/hosts/hosts_add.aspx";
+
+    static readonly string Database = Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "..",
+        "src", "hosts", "PasswordState", "v5", "6.3_source", "App_Data", "Passwordstate.db");
 
     readonly HttpClient client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false });
 
@@ -25,5 +29,38 @@ public class AddHostPageTests
             Assert.Matches($"<span id=\"Label\\d+\">{label}</span>", page);
         foreach (string button in new[] { "SaveButton", "SaveAddButton", "CancelButton" })
             Assert.Contains($"__doPostBack(&#39;{button}&#39;", page);
+    }
+
+    [Fact]
+    public async Task ListsShowTheStoredSitesAndEveryHeartbeatHourAndMinute()
+    {
+        string site = "Branch " + Guid.NewGuid().ToString("N");
+        using (SqliteConnection connection = OpenDatabase())
+        {
+            SqliteCommand command = connection.CreateCommand();
+            command.CommandText = "INSERT INTO SiteLocations (SiteLocation) VALUES ($site)";
+            command.Parameters.AddWithValue("$site", site);
+            command.ExecuteNonQuery();
+        }
+
+        string page = await client.GetStringAsync(PageUrl);
+
+        Assert.Contains("Internal", Options(page, "Sites"));
+        Assert.Contains(site, Options(page, "Sites"));
+        Assert.Equal(Enumerable.Range(0, 24).Select(hour => hour.ToString("00")), Options(page, "HeartbeatHour"));
+        Assert.Equal(Enumerable.Range(0, 60).Select(minute => minute.ToString("00")), Options(page, "HeartbeatMinute"));
+    }
+
+    static List<string> Options(string page, string list)
+    {
+        string select = Regex.Match(page, $"<select name=\"{list}\".*?</select>", RegexOptions.Singleline).Value;
+        return Regex.Matches(select, "<option[^>]*>([^<]*)</option>").Select(option => WebUtility.HtmlDecode(option.Groups[1].Value)).ToList();
+    }
+
+    static SqliteConnection OpenDatabase()
+    {
+        SqliteConnection connection = new SqliteConnection("Data Source=" + Database);
+        connection.Open();
+        return connection;
     }
 }

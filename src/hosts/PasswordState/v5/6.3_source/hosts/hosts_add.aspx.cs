@@ -1,4 +1,8 @@
 using System;
+using System.Configuration;
+using System.Data;
+using System.Data.Common;
+using System.Linq;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
@@ -50,4 +54,42 @@ public partial class hosts_hosts_add : System.Web.UI.Page
     protected LinkButton SaveButton;
     protected LinkButton SaveAddButton;
     protected LinkButton CancelButton;
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (IsPostBack)
+            return;
+        BindList(Sites, "SELECT SiteID, SiteLocation FROM SiteLocations ORDER BY SiteLocation", "SiteLocation", "SiteID");
+        BindList(HostTypes, "SELECT HostType FROM HostTypes ORDER BY HostType", "HostType", "HostType");
+        BindList(OperatingSystems, "SELECT OperatingSystem FROM OperatingSystems ORDER BY OperatingSystem", "OperatingSystem", "OperatingSystem");
+        HeartbeatHour.DataSource = Enumerable.Range(0, 24).Select(hour => hour.ToString("00"));
+        HeartbeatHour.DataBind();
+        HeartbeatMinute.DataSource = Enumerable.Range(0, 60).Select(minute => minute.ToString("00"));
+        HeartbeatMinute.DataBind();
+    }
+
+    private void BindList(RadComboBox list, string query, string textField, string valueField)
+    {
+        DataTable table = new DataTable();
+        using (DbConnection connection = OpenConnection())
+        using (DbCommand command = connection.CreateCommand())
+        {
+            command.CommandText = query;
+            using (DbDataReader reader = command.ExecuteReader())
+                table.Load(reader);
+        }
+        list.DataSource = table;
+        list.DataTextField = textField;
+        list.DataValueField = valueField;
+        list.DataBind();
+    }
+
+    private static DbConnection OpenConnection()
+    {
+        ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings["Passwordstate"];
+        DbConnection connection = DbProviderFactories.GetFactory(settings.ProviderName).CreateConnection();
+        connection.ConnectionString = settings.ConnectionString;
+        connection.Open();
+        return connection;
+    }
 }
