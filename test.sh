@@ -7,9 +7,10 @@ dotnet build tests -nologo -v quiet
 mkdir -p .run
 ./start.sh > .run/site.log 2>&1 &
 site=$!
-trap 'kill $site; wait $site' EXIT
+trap 'kill $site 2>/dev/null; wait $site || true' EXIT
 for _ in $(seq 120); do
     curl -fs -o /dev/null http://127.0.0.1:8080/hosts/hosts_add.aspx && break
+    kill -0 $site 2>/dev/null || { cat .run/site.log; exit 1; }
     sleep 1
 done
 dotnet test tests --no-build

@@ -51,6 +51,34 @@ public class AddHostPageTests
         Assert.Equal(Enumerable.Range(0, 60).Select(minute => minute.ToString("00")), Options(page, "HeartbeatMinute"));
     }
 
+    [Fact]
+    public async Task ChoosingTelnetShowsTheWarningAndAnotherTypeHidesIt()
+    {
+        string page = await client.GetStringAsync(PageUrl);
+
+        string telnet = await (await Post(page, "RemoteConnectionType_2", new() { ["RemoteConnectionType"] = "Telnet" })).Content.ReadAsStringAsync();
+        string icon = Regex.Match(telnet, "<img id=\"Image5\" src=\"([^\"]*)\"").Groups[1].Value;
+        string ssh = await (await Post(telnet, "RemoteConnectionType_1", new() { ["RemoteConnectionType"] = "SSH" })).Content.ReadAsStringAsync();
+
+        Assert.DoesNotContain("As Telnet traffic is unencrypted", page);
+        Assert.Contains("As Telnet traffic is unencrypted", telnet);
+        Assert.EndsWith("images/red-info-16.png", icon);
+        Assert.Equal("image/png", (await client.GetAsync(new Uri(new Uri(PageUrl), icon))).Content.Headers.ContentType?.MediaType);
+        Assert.DoesNotContain("As Telnet traffic is unencrypted", ssh);
+    }
+
+    Task<HttpResponseMessage> Post(string page, string target, Dictionary<string, string> fields)
+    {
+        fields["__EVENTTARGET"] = target;
+        fields["__EVENTARGUMENT"] = "";
+        fields["__VIEWSTATE"] = Hidden(page, "__VIEWSTATE");
+        fields["__EVENTVALIDATION"] = Hidden(page, "__EVENTVALIDATION");
+        return client.PostAsync(PageUrl, new FormUrlEncodedContent(fields));
+    }
+
+    static string Hidden(string page, string name) =>
+        WebUtility.HtmlDecode(Regex.Match(page, $"id=\"{name}\" value=\"([^\"]*)\"").Groups[1].Value);
+
     static List<string> Options(string page, string list)
     {
         string select = Regex.Match(page, $"<select name=\"{list}\".*?</select>", RegexOptions.Singleline).Value;

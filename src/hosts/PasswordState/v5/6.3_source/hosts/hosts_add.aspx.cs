@@ -57,6 +57,7 @@ public partial class hosts_hosts_add : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        RemoteConnectionType.SelectedIndexChanged += RemoteConnectionType_SelectedIndexChanged;
         if (IsPostBack)
             return;
         BindList(Sites, "SELECT SiteID, SiteLocation FROM SiteLocations ORDER BY SiteLocation", "SiteLocation", "SiteID");
@@ -66,6 +67,11 @@ public partial class hosts_hosts_add : System.Web.UI.Page
         HeartbeatHour.DataBind();
         HeartbeatMinute.DataSource = Enumerable.Range(0, 60).Select(minute => minute.ToString("00"));
         HeartbeatMinute.DataBind();
+    }
+
+    protected void RemoteConnectionType_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        TelnetAlert.Visible = RemoteConnectionType.SelectedValue == "Telnet";
     }
 
     private void BindList(RadComboBox list, string query, string textField, string valueField)
