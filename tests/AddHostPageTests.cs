@@ -67,6 +67,60 @@ public class AddHostPageTests
         Assert.DoesNotContain("As Telnet traffic is unencrypted", ssh);
     }
 
+    [Fact]
+    public async Task SaveStoresEveryFieldAndReturnsToTheHostsList()
+    {
+        string tag = NewTag();
+
+        HttpResponseMessage response = await Post(await client.GetStringAsync(PageUrl), "SaveButton", Host(tag));
+
+        Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+        Assert.EndsWith("/hosts/default.aspx", response.Headers.Location?.OriginalString);
+        Assert.Equal(new[] { tag, tag, "1", "Workstation", "Linux", "192.0.2.10", "198.51.100.10", "00-15-5D-01-02-03", "Yes", "KVM",
+            "Microsoft SQL Server,Oracle", "SQLEXPRESS", "1433", "07:45", "SSH", "22", "-v", "OpenSSH\r\nnginx" }, StoredHosts(tag).Single());
+    }
+
+    [Fact]
+    public async Task SaveAndAddAnotherStoresTheHostAndOpensAFreshForm()
+    {
+        string tag = NewTag();
+
+        HttpResponseMessage response = await Post(await client.GetStringAsync(PageUrl), "SaveAddButton", Host(tag));
+
+        Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+        Assert.EndsWith("/hosts/hosts_add.aspx", response.Headers.Location?.OriginalString);
+        Assert.Single(StoredHosts(tag));
+    }
+
+    [Fact]
+    public async Task CancelStoresNothingAndReturnsToTheHostsList()
+    {
+        string tag = NewTag();
+
+        HttpResponseMessage response = await Post(await client.GetStringAsync(PageUrl), "CancelButton", Host(tag));
+
+        Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+        Assert.EndsWith("/hosts/default.aspx", response.Headers.Location?.OriginalString);
+        Assert.Empty(StoredHosts(tag));
+    }
+
+    [Fact]
+    public async Task SavingWithoutHostNameOrPortNumberStoresNothingAndSaysWhichIsMissing()
+    {
+        foreach ((string field, string label) in new[] { ("HostName", "Host Name"), ("RemoteConnectionPortNumber", "Port Number") })
+        {
+            string tag = NewTag();
+            Dictionary<string, string> host = Host(tag);
+            host[field] = "";
+
+            HttpResponseMessage response = await Post(await client.GetStringAsync(PageUrl), "SaveButton", host);
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            Assert.Contains($"alert('Please specify the {label}.');", await response.Content.ReadAsStringAsync());
+            Assert.Empty(StoredHosts(tag));
+        }
+    }
+
     Task<HttpResponseMessage> Post(string page, string target, Dictionary<string, string> fields)
     {
         fields["__EVENTTARGET"] = target;
@@ -78,6 +132,34 @@ public class AddHostPageTests
 
     static string Hidden(string page, string name) =>
         WebUtility.HtmlDecode(Regex.Match(page, $"id=\"{name}\" value=\"([^\"]*)\"").Groups[1].Value);
+
+    static string NewTag() => "host-" + Guid.NewGuid().ToString("N");
+
+    static Dictionary<string, string> Host(string tag) => new()
+    {
+        ["HostName"] = tag, ["Tag"] = tag, ["Sites"] = "1", ["HostTypes"] = "Workstation", ["OperatingSystems"] = "Linux",
+        ["InternalIP"] = "192.0.2.10", ["ExternalIP"] = "198.51.100.10", ["MACAddress"] = "00-15-5D-01-02-03",
+        ["VirtualMachine"] = "Yes", ["VirtualMachineType"] = "KVM",
+        ["DatabaseServerType$0"] = "Microsoft SQL Server", ["DatabaseServerType$2"] = "Oracle",
+        ["SQLInstanceName"] = "SQLEXPRESS", ["DatabasePortNumber"] = "1433", ["HeartbeatHour"] = "07", ["HeartbeatMinute"] = "45",
+        ["RemoteConnectionType"] = "SSH", ["RemoteConnectionPortNumber"] = "22", ["RemoteConnectionParameters"] = "-v",
+        ["Software"] = "OpenSSH\r\nnginx",
+    };
+
+    static List<string[]> StoredHosts(string tag)
+    {
+        using SqliteConnection connection = OpenDatabase();
+        SqliteCommand command = connection.CreateCommand();
+        command.CommandText = "SELECT HostName, Tag, SiteID, HostType, OperatingSystem, InternalIP, ExternalIP, MACAddress, VirtualMachine, " +
+            "VirtualMachineType, DatabaseServerType, SQLInstanceName, DatabasePortNumber, HeartbeatTime, RemoteConnectionType, " +
+            "RemoteConnectionPortNumber, RemoteConnectionParameters, Software FROM Hosts WHERE Tag = $tag";
+        command.Parameters.AddWithValue("$tag", tag);
+        using SqliteDataReader reader = command.ExecuteReader();
+        List<string[]> rows = new();
+        while (reader.Read())
+            rows.Add(Enumerable.Range(0, reader.FieldCount).Select(column => Convert.ToString(reader.GetValue(column)) ?? "").ToArray());
+        return rows;
+    }
 
     static List<string> Options(string page, string list)
     {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Data.Common;
@@ -57,6 +58,9 @@ public partial class hosts_hosts_add : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        SaveButton.Click += SaveButton_Click;
+        SaveAddButton.Click += SaveAddButton_Click;
+        CancelButton.Click += CancelButton_Click;
         RemoteConnectionType.SelectedIndexChanged += RemoteConnectionType_SelectedIndexChanged;
         if (IsPostBack)
             return;
@@ -72,6 +76,70 @@ public partial class hosts_hosts_add : System.Web.UI.Page
     protected void RemoteConnectionType_SelectedIndexChanged(object sender, EventArgs e)
     {
         TelnetAlert.Visible = RemoteConnectionType.SelectedValue == "Telnet";
+    }
+
+    protected void SaveButton_Click(object sender, EventArgs e)
+    {
+        if (SaveHost())
+            Response.Redirect("default.aspx");
+    }
+
+    protected void SaveAddButton_Click(object sender, EventArgs e)
+    {
+        if (SaveHost())
+            Response.Redirect("hosts_add.aspx");
+    }
+
+    protected void CancelButton_Click(object sender, EventArgs e)
+    {
+        Response.Redirect("default.aspx");
+    }
+
+    private bool SaveHost()
+    {
+        string missingField = string.IsNullOrWhiteSpace(HostName.Text) ? "Host Name"
+            : string.IsNullOrWhiteSpace(RemoteConnectionPortNumber.Text) ? "Port Number" : null;
+        if (missingField != null)
+        {
+            ClientScript.RegisterStartupScript(GetType(), "RequiredField", "alert('Please specify the " + missingField + ".');", true);
+            return false;
+        }
+
+        Dictionary<string, string> values = new Dictionary<string, string>
+        {
+            { "HostName", HostName.Text },
+            { "Tag", Tag.Text },
+            { "SiteID", Sites.SelectedValue },
+            { "HostType", HostTypes.SelectedValue },
+            { "OperatingSystem", OperatingSystems.SelectedValue },
+            { "InternalIP", InternalIP.Text },
+            { "ExternalIP", ExternalIP.Text },
+            { "MACAddress", MACAddress.Text },
+            { "VirtualMachine", VirtualMachine.SelectedValue },
+            { "VirtualMachineType", VirtualMachineType.SelectedValue },
+            { "DatabaseServerType", string.Join(",", DatabaseServerType.Items.Cast<ListItem>().Where(item => item.Selected).Select(item => item.Value)) },
+            { "SQLInstanceName", SQLInstanceName.Text },
+            { "DatabasePortNumber", DatabasePortNumber.Text },
+            { "HeartbeatTime", HeartbeatHour.SelectedValue + ":" + HeartbeatMinute.SelectedValue },
+            { "RemoteConnectionType", RemoteConnectionType.SelectedValue },
+            { "RemoteConnectionPortNumber", RemoteConnectionPortNumber.Text },
+            { "RemoteConnectionParameters", RemoteConnectionParameters.Text },
+            { "Software", Software.Text }
+        };
+        using (DbConnection connection = OpenConnection())
+        using (DbCommand command = connection.CreateCommand())
+        {
+            command.CommandText = "INSERT INTO Hosts (" + string.Join(", ", values.Keys) + ") VALUES (@" + string.Join(", @", values.Keys) + ")";
+            foreach (KeyValuePair<string, string> value in values)
+            {
+                DbParameter parameter = command.CreateParameter();
+                parameter.ParameterName = "@" + value.Key;
+                parameter.Value = value.Value;
+                command.Parameters.Add(parameter);
+            }
+            command.ExecuteNonQuery();
+        }
+        return true;
     }
 
     private void BindList(RadComboBox list, string query, string textField, string valueField)
