@@ -116,7 +116,9 @@ public class AddHostPageTests
             HttpResponseMessage response = await Post(await client.GetStringAsync(PageUrl), "SaveButton", host);
 
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-            Assert.Contains($"alert('Please specify the {label}.');", await response.Content.ReadAsStringAsync());
+            string page = await response.Content.ReadAsStringAsync();
+            Assert.Contains($"alert('Please specify the {label}.');", page);
+            Assert.Matches(">\r?\nOpenSSH\r\nnginx</textarea>", page);
             Assert.Empty(StoredHosts(tag));
         }
     }

@@ -19,6 +19,15 @@ namespace Telerik.Web.UI
         public RadPageView() : base(HtmlTextWriterTag.Div)
         {
         }
+
+        // Mono's multi-line TextBox writes the writer's indent into its text, so a page view's content is rendered unindented.
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            int indent = writer.Indent;
+            writer.Indent = 0;
+            base.RenderContents(writer);
+            writer.Indent = indent;
+        }
     }
 
     public class RadComboBox : DropDownList
