@@ -64,9 +64,12 @@ public partial class hosts_hosts_add : System.Web.UI.Page
         RemoteConnectionType.SelectedIndexChanged += RemoteConnectionType_SelectedIndexChanged;
         if (IsPostBack)
             return;
-        BindList(Sites, "SELECT SiteID, SiteLocation FROM SiteLocations ORDER BY SiteLocation", "SiteLocation", "SiteID");
-        BindList(HostTypes, "SELECT HostType FROM HostTypes ORDER BY HostType", "HostType", "HostType");
-        BindList(OperatingSystems, "SELECT OperatingSystem FROM OperatingSystems ORDER BY OperatingSystem", "OperatingSystem", "OperatingSystem");
+        using (DbConnection connection = OpenConnection())
+        {
+            BindList(connection, Sites, "SELECT SiteID, SiteLocation FROM SiteLocations ORDER BY SiteLocation", "SiteLocation", "SiteID");
+            BindList(connection, HostTypes, "SELECT HostType FROM HostTypes ORDER BY HostType", "HostType", "HostType");
+            BindList(connection, OperatingSystems, "SELECT OperatingSystem FROM OperatingSystems ORDER BY OperatingSystem", "OperatingSystem", "OperatingSystem");
+        }
         HeartbeatHour.DataSource = Enumerable.Range(0, 24).Select(hour => hour.ToString("00"));
         HeartbeatHour.DataBind();
         HeartbeatMinute.DataSource = Enumerable.Range(0, 60).Select(minute => minute.ToString("00"));
@@ -142,10 +145,9 @@ public partial class hosts_hosts_add : System.Web.UI.Page
         return true;
     }
 
-    private void BindList(RadComboBox list, string query, string textField, string valueField)
+    private static void BindList(DbConnection connection, RadComboBox list, string query, string textField, string valueField)
     {
         DataTable table = new DataTable();
-        using (DbConnection connection = OpenConnection())
         using (DbCommand command = connection.CreateCommand())
         {
             command.CommandText = query;
