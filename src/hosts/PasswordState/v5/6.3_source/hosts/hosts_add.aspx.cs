@@ -165,7 +165,15 @@ public partial class hosts_hosts_add : System.Web.UI.Page
         ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings["Passwordstate"];
         DbConnection connection = DbProviderFactories.GetFactory(settings.ProviderName).CreateConnection();
         connection.ConnectionString = settings.ConnectionString;
-        connection.Open();
+        try
+        {
+            connection.Open();
+        }
+        catch
+        {
+            connection.Dispose();
+            throw;
+        }
         return connection;
     }
 }
